@@ -36,17 +36,18 @@ namespace ReportDesigner {
         public override IEnumerable<Template> GetTemplates() {
             List<Template> templates = new List<Template>();
             // Directory.GetFiles throws if the Templates folder beside the executable is missing,
-            // and every file in it is treated as a template archive, so one unreadable file fails
-            // the whole list.
+            // and a file in it that is not a template archive is skipped.
             string[] templateFiles = Directory.GetFiles(
                 Path.Combine(Application.StartupPath, "Templates"));
             foreach (string filePath in templateFiles) {
                 // The bytes are read up front so the file is closed before the template is parsed.
                 using (Stream stream =
                     new MemoryStream(File.ReadAllBytes(filePath))) {
-                    Template template =
-                        Template.CreateTemplateFromArchive(stream);
-                    templates.Add(template);
+                    try {
+                        Template template =
+                            Template.CreateTemplateFromArchive(stream);
+                        templates.Add(template);
+                    } catch (Exception) { }
                 }
             }
             return templates;

@@ -24,7 +24,7 @@ namespace DevExpress.XtraReports.Templates {
     public class Template {
         public string Name;
         public static Template CreateTemplateFromArchive(Stream stream) {
-            return new Template { Name = new StreamReader(stream).ReadLine() };
+            return new Template { Name = new StreamReader(stream).ReadLine() ?? throw new InvalidDataException() };
         }
     }
 }

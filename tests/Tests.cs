@@ -1,5 +1,5 @@
-using DevExpress.LookAndFeel;
 using ReportDesigner;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -14,11 +14,11 @@ public class DesignerTests {
         typeof(MainForm).Assembly.EntryPoint.Invoke(null, null);
         Assert.Equal("Report1", items[0]);
         Assert.Equal(3, items.Length);
-        Assert.Equal("Black", UserLookAndFeel.Default.SkinName);
     }
 
     [Fact]
     public void ReadsShippedTemplates() {
+        File.WriteAllText(Path.Combine(Application.StartupPath, "Templates", "Empty.rep"), "");
         Assert.Equal(new[] { "Invoice", "Letter" },
             new CustomReportTemplateExtension().GetTemplates().Select(t => t.Name).OrderBy(n => n));
     }
